@@ -35,7 +35,7 @@ namespace LCDDesignWork
             this.rdoBtn16x2 = new System.Windows.Forms.RadioButton();
             this.rdoBtn16x1 = new System.Windows.Forms.RadioButton();
             this.rdoBtn8x2 = new System.Windows.Forms.RadioButton();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnOK = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -133,15 +133,15 @@ namespace LCDDesignWork
             this.rdoBtn8x2.UseVisualStyleBackColor = true;
             this.rdoBtn8x2.Click += new System.EventHandler(this.rdoBtn8x2_Click);
             // 
-            // button1
+            // btnOK
             // 
-            this.button1.Location = new System.Drawing.Point(87, 135);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "OK";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnOK.Location = new System.Drawing.Point(87, 135);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.TabIndex = 1;
+            this.btnOK.Text = "OK";
+            this.btnOK.UseVisualStyleBackColor = true;
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // label1
             // 
@@ -158,7 +158,7 @@ namespace LCDDesignWork
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(186, 168);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnOK);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -183,7 +183,7 @@ namespace LCDDesignWork
         private RadioButton rdoBtn16x2;
         private RadioButton rdoBtn16x1;
         private RadioButton rdoBtn8x2;
-        private Button button1;
+        private Button btnOK;
         private Label label1;
     }
 }

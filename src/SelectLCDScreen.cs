@@ -24,7 +24,7 @@ namespace LCDDesignWork
 
         #region Control functions
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             SendLCDSrc();
         }

@@ -26,7 +26,7 @@ namespace LCDDesignWork.Tests
                         timer.Stop();
                         SelectLCDScreen dialog = Application.OpenForms.OfType<SelectLCDScreen>().Single();
                         Find<RadioButton>(dialog, "rdoBtn" + size).PerformClick();
-                        Find<Button>(dialog, "button1").PerformClick();
+                        Find<Button>(dialog, "btnOK").PerformClick();
                     };
                     timer.Start();
                     Find<Button>(main, "btnSelectLCDScreen").PerformClick();
@@ -53,7 +53,7 @@ namespace LCDDesignWork.Tests
                     Application.OpenForms[Application.OpenForms.Count - 1].Close();
                 };
                 timer.Start();
-                Find<Button>(dialog, "button1").PerformClick();
+                Find<Button>(dialog, "btnOK").PerformClick();
 
                 Assert.Equal("", Find<Label>(main, "lblLCDSrc").Text);
                 Assert.True(dialog.Visible);
