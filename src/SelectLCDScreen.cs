@@ -9,16 +9,16 @@ namespace LCDDesignWork
         private string SelLCDSrc; 
 
         //For Event passing
-        private readonly FrmLCDDesignWork _form1;
+        private readonly FrmLCDDesignWork _frmLCDDesignWork;
 
 
         /// <summary>
-        /// form1 must be non-null; SendLCDSrc calls it without a check.
+        /// frmLCDDesignWork must be non-null; SendLCDSrc calls it without a check.
         /// </summary>
-        public SelectLCDScreen(FrmLCDDesignWork form1)
+        public SelectLCDScreen(FrmLCDDesignWork frmLCDDesignWork)
         {
             InitializeComponent();
-            _form1 = form1;
+            _frmLCDDesignWork = frmLCDDesignWork;
 
         }
 
@@ -42,9 +42,9 @@ namespace LCDDesignWork
                 return;
             }
 
-            // The size string goes to the main window before Close, while _form1 is still in use
+            // The size string goes to the main window before Close, while _frmLCDDesignWork is still in use
             // by this dialog.
-            _form1.GetSelLCDSrc(SelLCDSrc);
+            _frmLCDDesignWork.GetSelLCDSrc(SelLCDSrc);
             
             Close();
         }
